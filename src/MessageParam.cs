@@ -1,0 +1,14 @@
+using System;
+
+namespace CureCore
+{
+    /// <summary>
+    /// Nothing records which field is set. A default instance holds false, 0 and null.
+    /// </summary>
+    public struct MessageParam
+    {
+        public System.Boolean boolValue;
+        public System.Single floatValue;
+        public System.String stringValue;
+    }
+}
