@@ -7,8 +7,8 @@ namespace CureCore
     /// </summary>
     public struct MessageParam
     {
-        public System.Boolean boolValue;
-        public System.Single floatValue;
-        public System.String stringValue;
+        public bool boolValue;
+        public float floatValue;
+        public string stringValue;
     }
 }
